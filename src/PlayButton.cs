@@ -39,6 +39,7 @@ public class PlayButton : MonoBehaviour {
 		warningPanel.SetActive (false);
 		Heyzap.HeyzapAds.SetGdprConsent (true);
 		PlayerPrefs.SetInt ("GDPR_Selection", 1);
+		InitializeADS ();
 	}
 	public void noOne()
 	{
@@ -50,6 +51,7 @@ public class PlayButton : MonoBehaviour {
 		warningPanel.SetActive (false);
 		Heyzap.HeyzapAds.SetGdprConsent (false);
 		PlayerPrefs.SetInt ("GDPR_Selection", 2);
+		InitializeADS ();
 	}
     public void Settings()
     {

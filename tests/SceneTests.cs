@@ -1,11 +1,9 @@
 using System;
 using System.IO;
-using UnityEngine;
 using Xunit;
 
 public class SceneTests {
 	static string Run (params string[] messages) {
-		PlayerPrefs.SetInt ("GDPR_Selection", 0);
 		var output = new StringWriter ();
 		Console.SetOut (output);
 		Scene.Main (messages);
@@ -14,10 +12,11 @@ public class SceneTests {
 
 	[Fact]
 	public void ConsentIsAskedFirstThenKeptAndAdsStart () {
-		var ads = "startPanel False\nHeyzap YOUR_HEYZAP_PUBLISHER_ID\nbanner top\nrewarded ad fetched\nChartboost cache Default\nChartboost show Default\n";
-		Assert.Equal ("startPanel True\nChartboost show Default\n", Run ("Start"));
-		Assert.Equal ("startPanel False\nwarningPanel False\nGDPR consent True\nGDPR consent True\n" + ads, Run ("Yes", "Start"));
-		Assert.Equal ("warningPanel True\nstartPanel False\nwarningPanel False\nGDPR consent False\nGDPR consent False\n" + ads, Run ("noOne", "NO", "Start"));
+		var ads = "startPanel False\nHeyzap YOUR_HEYZAP_PUBLISHER_ID\nbanner top\nrewarded ad fetched\nChartboost cache Default\n";
+		var show = "Chartboost show Default\n";
+		Assert.Equal ("startPanel True\n" + show + "startPanel False\nwarningPanel False\nGDPR consent True\n" + ads, Run ("Start", "Yes"));
+		Assert.Equal ("GDPR consent True\n" + ads + show, Run ("Start"));
+		Assert.Equal ("warningPanel True\nstartPanel False\nwarningPanel False\nGDPR consent False\n" + ads + "GDPR consent False\n" + ads + show, Run ("noOne", "NO", "Start"));
 	}
 
 	[Fact]
